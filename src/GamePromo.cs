@@ -1,0 +1,10 @@
+/// <summary>
+/// Cross-promoted titles; one entry per game shown in promotions.
+/// </summary>
+public enum GamePromo
+{
+	DrMath,
+	DuckDood,
+	PeepOrRip,
+	CuckooMonkeys
+}
