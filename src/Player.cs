@@ -1,0 +1,6 @@
+/// <summary>
+/// A footballer on the pitch; belongs to team A or team B.
+/// </summary>
+public class Player
+{
+}
